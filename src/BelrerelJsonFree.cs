@@ -1,0 +1,4 @@
+namespace CJFree
+{
+	public class BelrerelJsonFree { }
+}

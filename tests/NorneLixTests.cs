@@ -1,0 +1,9 @@
+[TestClass]
+public class NorneLixTests
+{
+	[TestMethod]
+	public void IconIsTheShippedTexture()
+	{
+		Assert.IsNotNull(new NorneLix(new CJFree.BelrerelJsonFree()).Icon().texture);
+	}
+}
